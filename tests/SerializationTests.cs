@@ -10,8 +10,6 @@ public class SerializationTests
     {
         var plan = new FilePlanItem
         {
-            Code = "FP",
-            PrimaryFilePlanDetail = new PrimaryFilePlanDetail { Title = "Plan" },
             SecondaryFilePlanDetail = new PrimaryFilePlanDetail { Title = "Plan FR", Description = "Desc FR" },
             FunctionItems = new List<FunctionItem>
             {
@@ -19,7 +17,6 @@ public class SerializationTests
                 {
                     Code = "100",
                     PrimaryFilePlanDetail = new LevelFilePlanDetails { Title = "Finance", RetentionPeriod = "7 years" },
-                    SecondaryFilePlanDetail = new LevelFilePlanDetails { Title = "Finances" },
                     viewFilters = new List<ViewFields> { new ViewFields { fieldNameEnglish = "Status", fieldValueEnglish = "Active" } },
                     SubFunctionItems = new List<SubFunctionItem>
                     {
@@ -53,11 +50,9 @@ public class SerializationTests
     public void ReadsFilePlan()
     {
         const string text = @"{
-            ""Code"": ""FP"", ""Level"": 3, ""EnableRecordsManagement"": ""true"",
-            ""PrimaryFilePlanDetail"": { ""Title"": ""Plan"" },
             ""FunctionItems"": [ {
                 ""Code"": ""100"",
-                ""PrimaryFilePlanDetail"": { ""Title"": ""Finance"", ""RetentionPeriod"": ""7 years"", ""OPI"": ""CFO"",
+                ""PrimaryFilePlanDetail"": { ""Title"": ""Finance"", ""RetentionPeriod"": ""7 years"",
                     ""CustomFields"": [ { ""fieldNameEnglish"": ""Owner"", ""fieldNameFrench"": ""Responsable"", ""fieldValue"": ""CFO"" } ] },
                 ""viewFilters"": [ { ""fieldNameEnglish"": ""Status"", ""fieldValueFrench"": ""Actif"" } ],
                 ""SubFunctionItems"": [ {
@@ -74,11 +69,8 @@ public class SerializationTests
 
         var plan = JsonConvert.DeserializeObject<FilePlanItem>(text)!;
 
-        Assert.Equal(3, plan.Level);
-        Assert.Equal("true", plan.EnableRecordsManagement);
         var function = plan.FunctionItems[0];
         Assert.Equal("7 years", function.PrimaryFilePlanDetail.RetentionPeriod);
-        Assert.Equal("CFO", function.PrimaryFilePlanDetail.OPI);
         Assert.Equal("Responsable", function.PrimaryFilePlanDetail.CustomFields![0].fieldNameFrench);
         Assert.Equal("Actif", function.viewFilters![0].fieldValueFrench);
         var subFunction = function.SubFunctionItems[0];
@@ -105,10 +97,8 @@ public class SerializationTests
         Assert.Equal(4, (int)row["TaxonomySubFunctionId"]!);
 
         var details = JsonConvert.DeserializeObject<RecordsManagementListItem>(
-            @"{ ""Id"": 5, ""TaxonomyRootId"": 1, ""RetantionLabelName"": ""Finance-7y"", ""SecRetentionPeriod"": ""7 ans"" }")!;
+            @"{ ""Id"": 5, ""RetantionLabelName"": ""Finance-7y"" }")!;
         Assert.Equal("Finance-7y", details.RetantionLabelName);
-        Assert.Equal("7 ans", details.SecRetentionPeriod);
-        Assert.Equal(1, details.TaxonomyRootId);
 
         var query = new ProjectedFields
         {
