@@ -103,12 +103,12 @@ public class SerializationTests
         var query = new ProjectedFields
         {
             listName = "TaxonomyFunction",
-            joinFieldName = "TaxonomyFunction",
+            joinFieldName = "FunctionLookup",
             fields = new[] { new ProjectFieldMapping { fieldName = "FunctionTitle", showField = "Title" } }
         };
         var projected = JObject.Parse(JsonConvert.SerializeObject(query));
         Assert.Equal("TaxonomyFunction", (string?)projected["listName"]);
-        Assert.Equal("TaxonomyFunction", (string?)projected["joinFieldName"]);
+        Assert.Equal("FunctionLookup", (string?)projected["joinFieldName"]);
         Assert.Equal("Title", (string?)projected["fields"]![0]!["showField"]);
     }
 }
